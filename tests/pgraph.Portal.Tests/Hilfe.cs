@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using pgraph.Portal;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace pgraph.Portal.Tests
+{
+    /// <summary>Mainform behind the licence check, and access to its parts as the program joins them.</summary>
+    internal static class Hilfe
+    {
+        private const BindingFlags Privat = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Mainform without its Load, so the licence check is not run.</summary>
+        public static Mainform Hauptfenster()
+        {
+            Mainform form = new Mainform();
+            form.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "Mainform_Load");
+            return form;
+        }
+
+        public static T Feld<T>(object objekt, string name)
+        {
+            return (T)objekt.GetType().GetField(name, Privat).GetValue(objekt);
+        }
+
+        public static object Aufruf(object objekt, string name, params object[] argumente)
+        {
+            return objekt.GetType().GetMethod(name, Privat).Invoke(objekt, argumente);
+        }
+
+        /// <summary>The menu or toolbar item with this text anywhere below the control.</summary>
+        public static ToolStripItem Item(Control control, string text)
+        {
+            foreach (ToolStrip leiste in Alle<ToolStrip>(control))
+            {
+                ToolStripItem item = Suchen(leiste.Items, text);
+                if (item != null)
+                {
+                    return item;
+                }
+            }
+            return null;
+        }
+
+        private static ToolStripItem Suchen(ToolStripItemCollection items, string text)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Text == text)
+                {
+                    return item;
+                }
+                ToolStripDropDownItem popup = item as ToolStripDropDownItem;
+                ToolStripItem gefunden = popup == null ? null : Suchen(popup.DropDownItems, text);
+                if (gefunden != null)
+                {
+                    return gefunden;
+                }
+            }
+            return null;
+        }
+
+        public static List<T> Alle<T>(Control control) where T : Control
+        {
+            List<T> liste = new List<T>();
+            foreach (Control kind in control.Controls)
+            {
+                if (kind is T)
+                {
+                    liste.Add((T)kind);
+                }
+                liste.AddRange(Alle<T>(kind));
+            }
+            return liste;
+        }
+
+        /// <summary>Runs aktion while a timer hands each new modal form to behandeln.</summary>
+        public static void MitDialog(Action aktion, Action<Form> behandeln)
+        {
+            List<Form> vorher = new List<Form>();
+            foreach (Form f in Application.OpenForms)
+            {
+                vorher.Add(f);
+            }
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!vorher.Contains(f) && f.Visible)
+                    {
+                        vorher.Add(f);
+                        behandeln(f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                aktion();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        public static string NeuerOrdner()
+        {
+            string ordner = Path.Combine(Path.GetTempPath(), "pgraphtest_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(ordner);
+            return ordner;
+        }
+    }
+}
