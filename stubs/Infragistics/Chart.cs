@@ -459,14 +459,18 @@ namespace Infragistics.Win.UltraWinChart
                     }
                 }
                 double xProzent = axis.X.TickmarkPercentage > 0 ? axis.X.TickmarkPercentage : 10;
+                int frei = int.MinValue;
                 for (double anteil = 0; anteil <= 100.0001; anteil += xProzent)
                 {
                     int px = plot.Left + (int)(anteil / 100 * plot.Width);
                     g.DrawLine(gitter, px, plot.Top, px, plot.Bottom);
-                    if (anteil < 100)
+                    string text = Beschriftung(axis.X.Labels.ItemFormatString, new DateTime((long)(xMin + xBreite * anteil / 100)));
+                    int breite = TextRenderer.MeasureText(text, xFont).Width;
+                    // A label that would overlap the one before it is left out.
+                    if (px >= frei && px + breite <= r.Right)
                     {
-                        string text = Beschriftung(axis.X.Labels.ItemFormatString, new DateTime((long)(xMin + xBreite * anteil / 100)));
                         TextRenderer.DrawText(g, text, xFont, new Point(px, plot.Bottom + 4), ForeColor);
+                        frei = px + breite + 4;
                     }
                 }
             }
