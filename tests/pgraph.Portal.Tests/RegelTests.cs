@@ -61,7 +61,7 @@ namespace pgraph.Portal.Tests
             DataTable dt = new DataTable();
             Assert.Same(dt, ImportFile.CsvDatei.CsvDatei.FillTable(dt, Path.Combine(ordner, "pd000000.csv")));
             ImportFile.CsvDatei.CsvDatei.FillTable(dt, Datei(ordner, "pd000001.csv", "sep=;"));
-            Assert.Equal(0, dt.Columns.Count);
+            Assert.Empty(dt.Columns);
         }
     }
 
