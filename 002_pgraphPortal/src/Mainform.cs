@@ -681,21 +681,23 @@ namespace pgraph.Portal
         /// </summary>
         private void ultraComboEditor1_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
+            // The span is read once: setting an editor below selects item 0 of the combo.
+            TimeSpan zoomBereich = (TimeSpan)this.ultraComboEditorAnzeigebereich.Value;
             //Zoom-Bereich anpassen nach Knopfdruck nach...
             if (e.Button.AccessibleName == "btnFromBeginView")
             {
                 //... vom Beginn
-                udtEndView.DateTime = udtBeginView.DateTime.Add((TimeSpan)this.ultraComboEditorAnzeigebereich.Value);
+                udtEndView.DateTime = udtBeginView.DateTime.Add(zoomBereich);
             }
             if (e.Button.AccessibleName == "btnToEndView")
             {
                 //...bis Ende
-                udtBeginView.DateTime = udtEndView.DateTime.Add(-(TimeSpan)this.ultraComboEditorAnzeigebereich.Value);
+                udtBeginView.DateTime = udtEndView.DateTime.Add(-zoomBereich);
             }
             //editZoomDaten setzen
-            editDauerTage.Value = ((TimeSpan)this.ultraComboEditorAnzeigebereich.Value).Days;
-            editDauerStunden.Value = ((TimeSpan)this.ultraComboEditorAnzeigebereich.Value).Hours;
-            editDauerMinuten.Value = ((TimeSpan)this.ultraComboEditorAnzeigebereich.Value).Minutes;
+            editDauerTage.Value = zoomBereich.Days;
+            editDauerStunden.Value = zoomBereich.Hours;
+            editDauerMinuten.Value = zoomBereich.Minutes;
 
             GraphikSkalierenXAchse();
         }
