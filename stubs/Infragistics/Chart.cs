@@ -311,7 +311,11 @@ namespace Infragistics.Win.UltraWinChart
             set { dataSource = value; ScrollBarZeigen(); Invalidate(); }
         }
 
-        /// <summary>Prints the chart as it is shown, fitted into the page's margin bounds.</summary>
+        /// <summary>
+        /// Prints the chart as it is shown, fitted into the page's margin bounds. It is drawn into a
+        /// picture of twice the page's resolution first: Mono's printer Graphics places text
+        /// elsewhere than lines.
+        /// </summary>
         public PrintDocument PrintDocument
         {
             get
@@ -321,7 +325,14 @@ namespace Infragistics.Win.UltraWinChart
                     printDocument = new PrintDocument();
                     printDocument.PrintPage += delegate (object sender, PrintPageEventArgs e)
                     {
-                        Zeichnen(e.Graphics, e.MarginBounds);
+                        Rectangle rand = e.MarginBounds;
+                        using (Bitmap bild = new Bitmap(rand.Width * 2, rand.Height * 2))
+                        using (Graphics g = Graphics.FromImage(bild))
+                        {
+                            g.ScaleTransform(2, 2);
+                            Zeichnen(g, new Rectangle(0, 0, rand.Width, rand.Height));
+                            e.Graphics.DrawImage(bild, rand);
+                        }
                         e.HasMorePages = false;
                     };
                 }
@@ -416,12 +427,12 @@ namespace Infragistics.Win.UltraWinChart
             DataTable dt = Tabelle;
             if (dataSource == null || dt == null)
             {
-                TextRenderer.DrawText(g, emptyChartText, Font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                Text(g, emptyChartText, Font, r, StringAlignment.Center);
                 return;
             }
             Font titelFont = titleTop.Font ?? Font;
             int titelHoehe = titelFont.Height + 8;
-            TextRenderer.DrawText(g, titleTop.Text, titelFont, new Rectangle(r.Left, r.Top, r.Width, titelHoehe), ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            Text(g, titleTop.Text, titelFont, new Rectangle(r.Left, r.Top, r.Width, titelHoehe), StringAlignment.Center);
             Rectangle plot = new Rectangle(r.Left + 60, r.Top + titelHoehe, Math.Max(1, r.Width - 80), Math.Max(1, r.Height - titelHoehe - 30));
             using (Brush achsenFlaeche = new SolidBrush(axis.BackColor))
             {
@@ -455,7 +466,7 @@ namespace Infragistics.Win.UltraWinChart
                         int py = plot.Bottom - (int)((wert - yMin) / yBreite * plot.Height);
                         g.DrawLine(gitter, plot.Left, py, plot.Right, py);
                         string text = Beschriftung(y.Labels.ItemFormatString, wert);
-                        TextRenderer.DrawText(g, text, yFont, new Rectangle(r.Left, py - 8, 56, 16), ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+                        Text(g, text, yFont, new Rectangle(r.Left, py - 8, 56, 16), StringAlignment.Far);
                     }
                 }
                 double xProzent = axis.X.TickmarkPercentage > 0 ? axis.X.TickmarkPercentage : 10;
@@ -465,11 +476,11 @@ namespace Infragistics.Win.UltraWinChart
                     int px = plot.Left + (int)(anteil / 100 * plot.Width);
                     g.DrawLine(gitter, px, plot.Top, px, plot.Bottom);
                     string text = Beschriftung(axis.X.Labels.ItemFormatString, new DateTime((long)(xMin + xBreite * anteil / 100)));
-                    int breite = TextRenderer.MeasureText(text, xFont).Width;
+                    int breite = (int)g.MeasureString(text, xFont).Width;
                     // A label that would overlap the one before it is left out.
                     if (px >= frei && px + breite <= r.Right)
                     {
-                        TextRenderer.DrawText(g, text, xFont, new Point(px, plot.Bottom + 4), ForeColor);
+                        Text(g, text, xFont, new Rectangle(px, plot.Bottom + 4, breite + 4, xFont.Height + 4), StringAlignment.Near);
                         frei = px + breite + 4;
                     }
                 }
@@ -499,6 +510,18 @@ namespace Infragistics.Win.UltraWinChart
                 Linie(g, linie, punkte);
             }
             g.Clip = vorher;
+        }
+
+        /// <summary>Draws text in r, vertically centred and aligned as waagerecht says.</summary>
+        private void Text(Graphics g, string text, Font font, Rectangle r, StringAlignment waagerecht)
+        {
+            SizeF groesse = g.MeasureString(text, font);
+            float x = waagerecht == StringAlignment.Near ? r.Left
+                : waagerecht == StringAlignment.Center ? r.Left + (r.Width - groesse.Width) / 2 : r.Right - groesse.Width;
+            using (Brush pinsel = new SolidBrush(ForeColor))
+            {
+                g.DrawString(text, font, pinsel, x, r.Top + (r.Height - groesse.Height) / 2);
+            }
         }
 
         private static void Linie(Graphics g, Pen linie, List<PointF> punkte)

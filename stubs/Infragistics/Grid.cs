@@ -130,7 +130,7 @@ namespace Infragistics.Win.Printing
     {
         private static readonly ResourceCustomizer customizer = new ResourceCustomizer();
 
-        /// <summary>Texts of the print preview; "DialogCaption" is its window's caption.</summary>
+        /// <summary>Texts of the print preview: "DialogCaption" its window's caption, "PrintButton" its button.</summary>
         public static ResourceCustomizer Customizer { get { return customizer; } }
     }
 
@@ -138,7 +138,10 @@ namespace Infragistics.Win.Printing
 
     public delegate void PrintingEventHandler(object sender, PrintingEventArgs e);
 
-    /// <summary>Shows Document in a PrintPreviewDialog; raises Printing when the user prints from it.</summary>
+    /// <summary>
+    /// Shows Document in a PrintPreviewDialog with a button "Drucken" of its own; raises Printing
+    /// when the user prints from it.
+    /// </summary>
     public class UltraPrintPreviewDialog : Component
     {
         public event PrintingEventHandler Printing;
@@ -155,20 +158,45 @@ namespace Infragistics.Win.Printing
         {
             PrintEventHandler druckBeginn = delegate (object sender, PrintEventArgs e)
             {
-                if (e.PrintAction == PrintAction.PrintToPrinter && Printing != null)
+                if (!Document.PrintController.IsPreview && Printing != null)
                 {
                     Printing(this, new PrintingEventArgs());
                 }
             };
+            // Mono's preview draws each page on the paper as it stands, so a landscape page is
+            // previewed on turned paper.
+            QueryPageSettingsEventHandler seite = delegate (object sender, QueryPageSettingsEventArgs e)
+            {
+                if (Document.PrintController.IsPreview && e.PageSettings.Landscape)
+                {
+                    PaperSize papier = e.PageSettings.PaperSize;
+                    e.PageSettings.PaperSize = new PaperSize(papier.PaperName, papier.Height, papier.Width);
+                    e.PageSettings.Landscape = false;
+                }
+            };
+            // The preview puts its own PrintController into Document; printing takes the one before.
+            PrintController drucken = Document.PrintController;
             Document.BeginPrint += druckBeginn;
+            Document.QueryPageSettings += seite;
             using (PrintPreviewDialog vorschau = new PrintPreviewDialog())
             {
                 vorschau.Document = Document;
                 vorschau.Text = Resources.Customizer.GetCustomizedString("DialogCaption") ?? vorschau.Text;
                 vorschau.Width = 900;
                 vorschau.Height = 700;
+                ToolStrip leiste = new ToolStrip();
+                leiste.Items.Add(Resources.Customizer.GetCustomizedString("PrintButton") ?? "Print", null, delegate
+                {
+                    PrintController vorschauSteuerung = Document.PrintController;
+                    Document.PrintController = drucken;
+                    Document.Print();
+                    Document.PrintController = vorschauSteuerung;
+                });
+                vorschau.Controls.Add(leiste);
                 DialogResult ergebnis = vorschau.ShowDialog();
                 Document.BeginPrint -= druckBeginn;
+                Document.QueryPageSettings -= seite;
+                Document.PrintController = drucken;
                 return ergebnis;
             }
         }

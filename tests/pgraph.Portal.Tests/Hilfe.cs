@@ -33,10 +33,12 @@ namespace pgraph.Portal.Tests
             return objekt.GetType().GetMethod(name, Privat).Invoke(objekt, argumente);
         }
 
-        /// <summary>The menu or toolbar item with this text anywhere below the control.</summary>
+        /// <summary>The menu or toolbar item with this text anywhere below the control, the menu first.</summary>
         public static ToolStripItem Item(Control control, string text)
         {
-            foreach (ToolStrip leiste in Alle<ToolStrip>(control))
+            List<ToolStrip> leisten = Alle<ToolStrip>(control);
+            leisten.Sort((a, b) => (b is MenuStrip).CompareTo(a is MenuStrip));
+            foreach (ToolStrip leiste in leisten)
             {
                 ToolStripItem item = Suchen(leiste.Items, text);
                 if (item != null)
