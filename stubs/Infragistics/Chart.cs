@@ -20,16 +20,16 @@ using Infragistics.UltraChart.Shared.Styles;
 namespace Infragistics.UltraChart.Shared.Styles
 {
     public enum ChartType { LineChart }
-    public enum AxisIntervalType { Seconds, Minutes, Hours, Days }
-    public enum AxisLabelLayoutBehaviors { None, Auto }
+    public enum AxisIntervalType { Hours }
+    public enum AxisLabelLayoutBehaviors { Auto }
     public enum AxisRangeType { Automatic, Custom }
     public enum AxisTickStyle { Percentage, DataInterval, Smart }
-    public enum AxisNumber { X_Axis, Y_Axis, Z_Axis, X2_Axis, Y2_Axis }
+    public enum AxisNumber { X_Axis, Y_Axis }
     public enum ColorModels { CustomLinear }
     public enum LineCapStyle { Flat, Round }
     public enum LineDrawStyle { Solid, Dot }
-    public enum NullHandling { Zero, DontPlot, InterpolateSimple }
-    public enum PaintElementType { None, SolidFill }
+    public enum NullHandling { InterpolateSimple, DontPlot }
+    public enum PaintElementType { None }
     public enum TextOrientation { Horizontal, VerticalLeftFacing }
 }
 
@@ -427,12 +427,12 @@ namespace Infragistics.Win.UltraWinChart
             DataTable dt = Tabelle;
             if (dataSource == null || dt == null)
             {
-                Text(g, emptyChartText, Font, r, StringAlignment.Center);
+                Schreiben(g, emptyChartText, Font, r, StringAlignment.Center);
                 return;
             }
             Font titelFont = titleTop.Font ?? Font;
             int titelHoehe = titelFont.Height + 8;
-            Text(g, titleTop.Text, titelFont, new Rectangle(r.Left, r.Top, r.Width, titelHoehe), StringAlignment.Center);
+            Schreiben(g, titleTop.Text, titelFont, new Rectangle(r.Left, r.Top, r.Width, titelHoehe), StringAlignment.Center);
             Rectangle plot = new Rectangle(r.Left + 60, r.Top + titelHoehe, Math.Max(1, r.Width - 80), Math.Max(1, r.Height - titelHoehe - 30));
             using (Brush achsenFlaeche = new SolidBrush(axis.BackColor))
             {
@@ -466,7 +466,7 @@ namespace Infragistics.Win.UltraWinChart
                         int py = plot.Bottom - (int)((wert - yMin) / yBreite * plot.Height);
                         g.DrawLine(gitter, plot.Left, py, plot.Right, py);
                         string text = Beschriftung(y.Labels.ItemFormatString, wert);
-                        Text(g, text, yFont, new Rectangle(r.Left, py - 8, 56, 16), StringAlignment.Far);
+                        Schreiben(g, text, yFont, new Rectangle(r.Left, py - 8, 56, 16), StringAlignment.Far);
                     }
                 }
                 double xProzent = axis.X.TickmarkPercentage > 0 ? axis.X.TickmarkPercentage : 10;
@@ -480,7 +480,7 @@ namespace Infragistics.Win.UltraWinChart
                     // A label that would overlap the one before it is left out.
                     if (px >= frei && px + breite <= r.Right)
                     {
-                        Text(g, text, xFont, new Rectangle(px, plot.Bottom + 4, breite + 4, xFont.Height + 4), StringAlignment.Near);
+                        Schreiben(g, text, xFont, new Rectangle(px, plot.Bottom + 4, breite + 4, xFont.Height + 4), StringAlignment.Near);
                         frei = px + breite + 4;
                     }
                 }
@@ -513,7 +513,7 @@ namespace Infragistics.Win.UltraWinChart
         }
 
         /// <summary>Draws text in r, vertically centred and aligned as waagerecht says.</summary>
-        private void Text(Graphics g, string text, Font font, Rectangle r, StringAlignment waagerecht)
+        private void Schreiben(Graphics g, string text, Font font, Rectangle r, StringAlignment waagerecht)
         {
             SizeF groesse = g.MeasureString(text, font);
             float x = waagerecht == StringAlignment.Near ? r.Left

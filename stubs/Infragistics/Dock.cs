@@ -12,8 +12,8 @@ using System.Windows.Forms;
 namespace Infragistics.Win.UltraWinDock
 {
     public enum CaptionStyle { Default, ShowTextAndImage }
-    public enum ChildPaneStyle { HorizontalSplit, VerticalSplit, TabGroup, SlidingGroup }
-    public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom, Floating }
+    public enum ChildPaneStyle { Default, TabGroup }
+    public enum DockedLocation { DockedLeft, DockedBottom }
     public enum WindowStyle { Default, SlidingTabs }
 
     public abstract class DockablePaneBase

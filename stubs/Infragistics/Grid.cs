@@ -9,7 +9,7 @@ using Infragistics.Shared;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum HeaderClickAction { Default, Select, SortSingle, SortMulti }
+    public enum HeaderClickAction { Default, SortSingle }
 
     public static class Resources
     {
@@ -35,8 +35,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.spalte = spalte;
             cellAppearance.Changed += delegate
             {
-                spalte.DefaultCellStyle.Alignment = cellAppearance.TextHAlign == HAlign.Right ? DataGridViewContentAlignment.MiddleRight
-                    : cellAppearance.TextHAlign == HAlign.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+                spalte.DefaultCellStyle.Alignment = cellAppearance.TextHAlign == HAlign.Right ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
             };
         }
 

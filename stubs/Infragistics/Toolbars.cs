@@ -10,9 +10,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public enum DockedPosition { Top, Bottom, Left, Right, Floating }
-    public enum ToolDisplayStyle { Default, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus, ImageAndText }
-    public enum ToolbarStyle { Default, Office2000, OfficeXP, Office2003 }
+    public enum DockedPosition { Top, Bottom, Left, Right }
+    public enum ToolDisplayStyle { Default, TextOnlyAlways, ImageAndText }
+    public enum ToolbarStyle { Default, Office2003 }
 
     public class AppearancesHolder
     {
@@ -178,8 +178,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ToolsCollection : IEnumerable<ToolBase>
     {
         private readonly List<ToolBase> tools = new List<ToolBase>();
-
-        public int Count { get { return tools.Count; } }
 
         public ToolBase this[string key]
         {

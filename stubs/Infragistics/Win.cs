@@ -29,10 +29,10 @@ namespace Infragistics.Shared
 
 namespace Infragistics.Win
 {
-    public enum DropDownStyle { Default, DropDown, DropDownList }
-    public enum ButtonDisplayStyle { Always, Never, OnMouseEnter, OnMouseEnterOrFocus, WhenFocused }
+    public enum DropDownStyle { Default, DropDownList }
+    public enum ButtonDisplayStyle { Always, WhenFocused }
     public enum DefaultableBoolean { Default, True, False }
-    public enum HAlign { Default, Left, Center, Right }
+    public enum HAlign { Default, Right }
 
     public class FontData
     {
@@ -91,7 +91,6 @@ namespace Infragistics.Win
         /// <summary>Raised when an item is added, so the control that shows the list follows.</summary>
         public event EventHandler Changed;
 
-        public int Count { get { return items.Count; } }
         public ValueListItem this[int index] { get { return items[index]; } }
 
         public ValueListItem Add(object dataValue)
@@ -133,8 +132,8 @@ namespace Infragistics.Win.Misc
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public enum EditAsType { UseSpecifiedMask, String, Integer, Double, DateTime }
-    public enum MaskMode { Raw, IncludeLiterals, IncludePromptChars, IncludeBoth }
+    public enum EditAsType { UseSpecifiedMask, String }
+    public enum MaskMode { IncludeLiterals, Raw }
 
     /// <summary>
     /// A MaskedTextBox: the masks that the program uses (">" upper case, "A" a letter or digit,

@@ -54,11 +54,11 @@ namespace pgraph.Portal.Tests
         [Fact]
         public void Drucken_DruckdokumentZeichnetDasDiagrammInDieRaender()
         {
-            string ordner = ImportTests.Messdaten();
-            using (Mainform form = ImportTests.Eingelesen(ordner))
+            string ordner = Hilfe.Messdaten();
+            using (Mainform form = Hilfe.Eingelesen(ordner))
             {
                 form.Show();
-                ImportTests.GeraetWaehlen(form, "Geraet A");
+                Hilfe.GeraetWaehlen(form, "Geraet A");
                 Hilfe.MitDialog(() => Hilfe.Item(form, "Drucken").PerformClick(), dialog => dialog.Close());
                 PrintDocument dokument = Hilfe.Feld<PrintDialog>(form, "printDialog1").Document;
                 UltraChart chart = Hilfe.Feld<UltraChart>(form, "ultraChart1");

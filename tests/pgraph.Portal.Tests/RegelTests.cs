@@ -36,6 +36,7 @@ namespace pgraph.Portal.Tests
             Assert.Equal(DBNull.Value, dt.Rows[0]["Geraet B"]);
             Assert.Equal(DBNull.Value, dt.Rows[1]["Geraet A"]);
             Assert.Equal(7f, dt.Rows[1]["Geraet B"]);
+            Directory.Delete(Path.GetDirectoryName(pfad), true);
         }
 
         [Fact]
@@ -52,6 +53,7 @@ namespace pgraph.Portal.Tests
             Assert.Equal(DBNull.Value, dt.Rows[0]["C"]);
             Assert.Equal(DBNull.Value, dt.Rows[1]["A"]);
             Assert.Equal(3f, dt.Rows[1]["B"]);
+            Directory.Delete(ordner, true);
         }
 
         [Fact]
@@ -62,6 +64,7 @@ namespace pgraph.Portal.Tests
             Assert.Same(dt, ImportFile.CsvDatei.CsvDatei.FillTable(dt, Path.Combine(ordner, "pd000000.csv")));
             ImportFile.CsvDatei.CsvDatei.FillTable(dt, Datei(ordner, "pd000001.csv", "sep=;"));
             Assert.Empty(dt.Columns);
+            Directory.Delete(ordner, true);
         }
     }
 

@@ -16,14 +16,14 @@ namespace pgraph.Portal.Tests
     {
         private static readonly DateTime Erste = new DateTime(2024, 3, 5, 0, 0, 0);
         private static readonly TimeSpan Alles = new TimeSpan(1, 1, 1, 0);
-        private readonly string ordner = ImportTests.Messdaten();
+        private readonly string ordner = Hilfe.Messdaten();
         private readonly Mainform form;
 
         public ZoomTests()
         {
-            form = ImportTests.Eingelesen(ordner);
+            form = Hilfe.Eingelesen(ordner);
             form.Show();
-            ImportTests.GeraetWaehlen(form, "Geraet A");
+            Hilfe.GeraetWaehlen(form, "Geraet A");
         }
 
         public void Dispose()
