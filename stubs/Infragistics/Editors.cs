@@ -3,7 +3,6 @@
 // with buttons, DateTimePicker, NumericUpDown). Only what pgraph.Portal calls is here.
 using System;
 using System.ComponentModel;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
