@@ -125,7 +125,8 @@ namespace Infragistics.Win.UltraWinEditors
 
     /// <summary>
     /// A DateTimePicker for date and time that the user can type into or spin. MinDate and MaxDate
-    /// bound it without throwing: a value outside them is kept inside them.
+    /// bound it without throwing: a value outside them is kept inside them. While MinDate
+    /// stands above MaxDate, as it does for a moment when a later range is set, the value is MinDate.
     /// </summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
@@ -157,7 +158,11 @@ namespace Infragistics.Win.UltraWinEditors
         public DateTime DateTime
         {
             get { return base.Value; }
-            set { base.Value = value < minDate ? minDate : (value > maxDate ? maxDate : value); }
+            set
+            {
+                DateTime begrenzt = value > maxDate ? maxDate : value;
+                base.Value = begrenzt < minDate ? minDate : begrenzt;
+            }
         }
 
         public new object Value
@@ -169,7 +174,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnValueChanged(EventArgs eventargs)
         {
             // A value that the user spun past a bound goes back inside it first.
-            if (base.Value < minDate || base.Value > maxDate)
+            if (base.Value < minDate || (base.Value > maxDate && maxDate >= minDate))
             {
                 DateTime = base.Value;
                 return;

@@ -7,6 +7,8 @@ using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using pGraph.Indizierung;
 using Xunit;
 
 namespace pgraph.Portal.Tests
@@ -27,6 +29,39 @@ namespace pgraph.Portal.Tests
                 Assert.Equal(new DateTime(2024, 3, 6, 1, 1, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtEndView").DateTime);
                 Assert.Equal(new object[] { 1, 1, 1 }, new[] { "editDauerTage", "editDauerStunden", "editDauerMinuten" }
                     .Select(n => Hilfe.Feld<UltraNumericEditor>(form, n).Value).ToArray());
+            }
+            Directory.Delete(ordner, true);
+        }
+
+        [Fact]
+        public void DateienEinlesen_ZweimalHintereinander_ZeigtDenBereichDerZuletztGelesenenDateien()
+        {
+            string ordner = Hilfe.Messdaten();
+            using (Mainform form = Hilfe.Hauptfenster())
+            {
+                UltraTree baum = Hilfe.Feld<UltraTree>(form, "ultraTreeFolderAndFileSelect");
+                new Indizierung().FillFolderAndFilesTree(ordner, baum.Nodes, true);
+                UltraTreeNode erster = baum.Nodes[0].Nodes[Path.Combine(ordner, "pd240305.csv")];
+                UltraTreeNode zweiter = baum.Nodes[0].Nodes[Path.Combine(ordner, "pd240306.csv")];
+                erster.CheckedState = CheckState.Checked;
+                Hilfe.Item(form, "Dateien einlesen").PerformClick();
+
+                erster.CheckedState = CheckState.Unchecked;
+                zweiter.CheckedState = CheckState.Checked;
+                Hilfe.Item(form, "Dateien einlesen").PerformClick();
+                Assert.Equal(new DateTime(2024, 3, 6, 1, 0, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtBeginView").DateTime);
+                Assert.Equal(new DateTime(2024, 3, 6, 1, 1, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtEndView").DateTime);
+
+                zweiter.CheckedState = CheckState.Unchecked;
+                erster.CheckedState = CheckState.Checked;
+                Hilfe.Item(form, "Dateien einlesen").PerformClick();
+                Assert.Equal(new DateTime(2024, 3, 5, 0, 0, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtBeginView").DateTime);
+                Assert.Equal(new DateTime(2024, 3, 5, 0, 21, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtEndView").DateTime);
+                Assert.Equal(new object[] { 0, 0, 21 }, new[] { "editDauerTage", "editDauerStunden", "editDauerMinuten" }
+                    .Select(n => Hilfe.Feld<UltraNumericEditor>(form, n).Value).ToArray());
+                Hilfe.GeraetWaehlen(form, "Geraet B");
+                DataTable graph = Hilfe.Feld<DataTable>(form, "dtGraph");
+                Assert.Equal(new DateTime(2024, 3, 5, 0, 21, 0), graph.Rows[graph.Rows.Count - 1][0]);
             }
             Directory.Delete(ordner, true);
         }
