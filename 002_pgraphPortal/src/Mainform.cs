@@ -406,10 +406,10 @@ namespace pgraph.Portal
                     List<string> selectedFiles = new List<string>();
                     // Nodes[0] is taken as the root folder node filled by FolderFileTreeFuellen.
                     GetCheckedFiles(ultraTreeFolderAndFileSelect.Nodes[0], selectedFiles);
-                    // The file keys are sorted as strings before import, and FillTable appends
-                    // each file in that order. The code below takes row 0 as the earliest and the
-                    // last row as the latest time, which relies on this order.
-                    selectedFiles.Sort();
+                    // The files are sorted by their name (pdYYMMDD, their date) before import, and
+                    // FillTable appends each file in that order. The code below takes row 0 as the
+                    // earliest and the last row as the latest time, which relies on this order.
+                    selectedFiles.Sort((a, b) => string.Compare(System.IO.Path.GetFileName(a), System.IO.Path.GetFileName(b)));
                     // Each import starts from an empty table, so data from an earlier load is
                     // discarded.
                     dtCompleteValues = new DataTable();

@@ -67,6 +67,20 @@ namespace pgraph.Portal.Tests
         }
 
         [Fact]
+        public void DateienEinlesen_AusEinemUnterordner_LiestDieTageInDatumsfolge()
+        {
+            string ordner = Hilfe.Messdaten();
+            Directory.CreateDirectory(Path.Combine(ordner, "archiv"));
+            File.Move(Path.Combine(ordner, "pd240306.csv"), Path.Combine(ordner, "archiv", "pd240306.csv"));
+            using (Mainform form = Hilfe.Eingelesen(ordner))
+            {
+                Assert.Equal(new DateTime(2024, 3, 5, 0, 0, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtBeginView").DateTime);
+                Assert.Equal(new DateTime(2024, 3, 6, 1, 1, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtEndView").DateTime);
+            }
+            Directory.Delete(ordner, true);
+        }
+
+        [Fact]
         public void GeraetWaehlen_ZeigtDieWerteInDiagrammUndTabelle_LangeLueckenBleiben()
         {
             string ordner = Hilfe.Messdaten();
