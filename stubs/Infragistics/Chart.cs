@@ -384,6 +384,13 @@ namespace Infragistics.Win.UltraWinChart
             scrollBarSetzen = false;
         }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            // The wheel goes to the focused control, so a click into the chart takes the focus.
+            base.OnMouseDown(e);
+            Focus();
+        }
+
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
