@@ -432,6 +432,11 @@ namespace pgraph.Portal
                     }
                     //Hinweis-Text
                     ultraChart1.EmptyChartText = "Gerät in Menüleiste auswählen";
+                    // Without a checked pd file or without readings there is no row and no range.
+                    if (dtCompleteValues.Rows.Count == 0)
+                    {
+                        break;
+                    }
                     //ersten und letzten DateTime-Werte speichern
                     firstDateTimeInTable = (DateTime)dtCompleteValues.Rows[0][0];
                     lastDateTimeInTable = (DateTime)dtCompleteValues.Rows[dtCompleteValues.Rows.Count - 1][0];
@@ -456,6 +461,11 @@ namespace pgraph.Portal
 
         private void GraphikSkalierenYAchse()
         {
+            // A device without readings leaves the graph table empty and the Y axis as it is.
+            if (dtGraph.Rows.Count == 0)
+            {
+                return;
+            }
             IAchsSkalierung oAchse = new AchsSkalierung();
             //Min und max-Werte holen
             oAchse.CalculateMinMaxAchse(Math.Min(0, Convert.ToDouble(dtGraph.Compute(string.Format("Min([{0}])",aktGeraetBezeichnung), ""))),
@@ -484,8 +494,8 @@ namespace pgraph.Portal
             double zoomTime = timeSelEnd - udtBeginView.DateTime.Ticks;
             double fullZoom = lastDateTimeInTable.Ticks - firstDateTimeInTable.Ticks;
             
-            // scaleWert muss > 0 und < 1
-            zoom = Math.Min(1, zoomTime / fullZoom);
+            // scaleWert muss > 0 und < 1; ohne geladenen Zeitbereich bleibt die volle Breite
+            zoom = fullZoom > 0 ? Math.Min(1, zoomTime / fullZoom) : 1;
             zoom = Math.Max(0, zoom);
 
             // Scrollstart
@@ -644,7 +654,7 @@ namespace pgraph.Portal
         {
             // Item 0 is the user-defined range. SetCheckboxUserdefinedValue rewrites its text and
             // value whenever a duration editor changes, and selects it.
-            this.ultraComboEditorAnzeigebereich.Items.Add((object)0, "0T0h0m");
+            this.ultraComboEditorAnzeigebereich.Items.Add((object)TimeSpan.Zero, "0T0h0m");
             this.ultraComboEditorAnzeigebereich.Items.Add((object)new TimeSpan(0, 1, 0, 0), "1 Stunde");
             this.ultraComboEditorAnzeigebereich.Items.Add((object)new TimeSpan(0, 2, 0, 0), "2 Stunden");
             this.ultraComboEditorAnzeigebereich.Items.Add((object)new TimeSpan(0, 6, 0, 0), "6 Stunden");

@@ -128,7 +128,7 @@ namespace pgraph.Portal.Tests
 
         /// <summary>
         /// pd240305.csv: Geraet A with a run of 12 empty readings, one of 5 and 2 at the end;
-        /// pd240306.csv brings Geraet C; messung.csv is no measurement file.
+        /// pd240306.csv brings Geraet C and Geraet D without readings; messung.csv is no measurement file.
         /// </summary>
         public static string Messdaten()
         {
@@ -141,8 +141,8 @@ namespace pgraph.Portal.Tests
                 zeilen.Add(string.Format("05-03-24 00:{0:00}:00;{1};4", i, a[i]));
             }
             File.WriteAllLines(Path.Combine(ordner, "pd240305.csv"), zeilen);
-            File.WriteAllLines(Path.Combine(ordner, "pd240306.csv"), new[] { "sep=;", "DatumZeit;Geraet A;Geraet C",
-                "06-03-24 01:00:00;5;6", "06-03-24 01:01:00;5;6" });
+            File.WriteAllLines(Path.Combine(ordner, "pd240306.csv"), new[] { "sep=;", "DatumZeit;Geraet A;Geraet C;Geraet D",
+                "06-03-24 01:00:00;5;6;", "06-03-24 01:01:00;5;6;" });
             File.WriteAllLines(Path.Combine(ordner, "messung.csv"), new[] { "sep=;", "DatumZeit;Geraet X", "07-03-24 00:00:00;1" });
             return ordner;
         }

@@ -23,12 +23,19 @@ namespace pgraph.Portal.Tests
             {
                 ComboBoxTool geraet = (ComboBoxTool)Hilfe.Feld<UltraToolbarsManager>(form, "ultraToolbarsManagerMainMenu")
                     .Toolbars["UltraToolbarMainMenu"].Tools["Geraet"];
-                Assert.Equal(new[] { "Geraet A", "Geraet B", "Geraet C" }, geraet.ValueList.ValueListItems.Select(i => i.DisplayText).ToArray());
+                Assert.Equal(new[] { "Geraet A", "Geraet B", "Geraet C", "Geraet D" }, geraet.ValueList.ValueListItems.Select(i => i.DisplayText).ToArray());
                 Assert.Equal("Gerät in Menüleiste auswählen", Hilfe.Feld<UltraChart>(form, "ultraChart1").EmptyChartText);
                 Assert.Equal(new DateTime(2024, 3, 5, 0, 0, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtBeginView").DateTime);
                 Assert.Equal(new DateTime(2024, 3, 6, 1, 1, 0), Hilfe.Feld<UltraDateTimeEditor>(form, "udtEndView").DateTime);
                 Assert.Equal(new object[] { 1, 1, 1 }, new[] { "editDauerTage", "editDauerStunden", "editDauerMinuten" }
                     .Select(n => Hilfe.Feld<UltraNumericEditor>(form, n).Value).ToArray());
+
+                // Only messung.csv checked: nothing is read and no device offered.
+                UltraTree baum = Hilfe.Feld<UltraTree>(form, "ultraTreeFolderAndFileSelect");
+                baum.Nodes[0].CheckedState = CheckState.Unchecked;
+                baum.Nodes[0].Nodes[Path.Combine(ordner, "messung.csv")].CheckedState = CheckState.Checked;
+                Hilfe.Item(form, "Dateien einlesen").PerformClick();
+                Assert.Empty(geraet.ValueList.ValueListItems);
             }
             Directory.Delete(ordner, true);
         }
@@ -105,6 +112,10 @@ namespace pgraph.Portal.Tests
                 Hilfe.GeraetWaehlen(form, "Geraet B");
                 Assert.Equal(22, Hilfe.Feld<DataTable>(form, "dtGraph").Rows.Count);
                 Assert.Equal("Geraet B", grid.Columns[1].HeaderText);
+
+                Hilfe.GeraetWaehlen(form, "Geraet D");
+                Assert.Equal(0, Hilfe.Feld<DataTable>(form, "dtGraph").Rows.Count);
+                Assert.Equal("Geraet D", chart.TitleTop.Text);
                 form.Close();
             }
             Directory.Delete(ordner, true);

@@ -62,6 +62,16 @@ namespace pgraph.Portal.Tests
             Assert.Equal(Erste.AddHours(4), Beginn.DateTime);
             Assert.Equal(new object[] { 0, 2, 0 }, Dauer());
             Assert.Equal(4 / (Alles.TotalHours - 2), Chart.Axis.X.ScrollScale.Scroll, 9);
+
+            // Before any import item 0 holds its start value.
+            using (Mainform neu = Hilfe.Hauptfenster())
+            {
+                neu.Show();
+                Hilfe.Alle<Button>(Hilfe.Feld<UltraComboEditor>(neu, "ultraComboEditorAnzeigebereich")).Single(b => b.Text == "ab Beginn").PerformClick();
+                Assert.Equal(Hilfe.Feld<UltraDateTimeEditor>(neu, "udtBeginView").DateTime, Hilfe.Feld<UltraDateTimeEditor>(neu, "udtEndView").DateTime);
+                Assert.Equal(1, Hilfe.Feld<UltraChart>(neu, "ultraChart1").Axis.X.ScrollScale.Scale);
+                neu.Close();
+            }
         }
 
         [Fact]
