@@ -102,6 +102,7 @@ namespace pgraph.Portal
                 case "Ueber":
                     AboutBox1 oInfo = new AboutBox1();
                     oInfo.ShowDialog();
+                    oInfo.Dispose();
                     break;
 
                 default:
@@ -232,7 +233,7 @@ namespace pgraph.Portal
         }
 
         /// <summary>
-        /// The first loop collects checked leaf nodes whose text matches pd plus six digits and
+        /// The first loop collects checked leaf nodes whose whole text is pd plus six digits and
         /// .csv, ignoring case. The second loop descends into subfolders. Within each folder, files
         /// come before subfolder contents, and the caller sorts the list afterwards anyway.
         /// </summary>
@@ -242,7 +243,7 @@ namespace pgraph.Portal
             {
                 if (node1.CheckedState == CheckState.Checked && !node1.HasNodes)
                 {
-                    if (Regex.IsMatch(node1.Text, @"pd\d{6}.csv", RegexOptions.IgnoreCase))
+                    if (Regex.IsMatch(node1.Text, @"^pd\d{6}\.csv$", RegexOptions.IgnoreCase))
                     {
                         // The node key, not its text, is passed on as the file path for import.
                         selectedFiles.Add(node1.Key);
